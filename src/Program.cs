@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+
+namespace MRconfig1{
+    static class Program{
+        [STAThread]
+        static void Main(){
+            Application.EnableVisualStyles();
+            // Must run before any window is created, or it throws.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+    }
+}
