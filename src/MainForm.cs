@@ -37,8 +37,8 @@ namespace MRconfig1
 			CydarenSensor.MBmaster.Event_Terminal += Handler_Terminal;
 			CydarenSensor.MBmaster.Event_ProtStat += Handler_ProtStat;
 			Tscb_ProtTerm.ComboBox.DataSource = Enum.GetValues(typeof(Protocol_TerminalLevel));
-			// No handler applies the protocol level, so TerminalLevel keeps the value set above
-			// whatever is selected.
+			// As for the connection, this selection runs the handler and replaces the TerminalLevel
+			// set above with the fourth enum value.
 			Tscb_ProtTerm.ComboBox.SelectedIndex = 3;
 
 			CydarenSensor.Event_Terminal += Handler_Terminal;
@@ -305,6 +305,7 @@ namespace MRconfig1
 
 		private void Tscb_ProtTerm_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			CydarenSensor.MBmaster.TerminalLevel = (Protocol_TerminalLevel)Tscb_ProtTerm.ComboBox.SelectedValue;
 		}
 
 		private void Tsb_Terminal_Click(object sender, EventArgs e)

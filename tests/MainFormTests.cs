@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 using CommunicLib.Connections;
 using CommunicLib.Connections.SerialPortConnection;
+using CommunicLib.Protocols;
 using Xunit;
 
 namespace MRconfig1.Tests
@@ -118,7 +119,7 @@ namespace MRconfig1.Tests
         }
 
         [Fact]
-        public void TerminalLevels_ListsFill_ConnLevelApplies()
+        public void TerminalLevels_ListsFill_ConnAndProtLevelsApply()
         {
             using (var F = Ui.Start())
             {
@@ -129,6 +130,10 @@ namespace MRconfig1.Tests
                 Assert.Equal(LineConnection_TerminalLevel.All, Device.LConn.MessageLevel);
 
                 Conn.SelectedIndex = 1;
+                Assert.Equal(LineConnection_TerminalLevel.Error, Device.LConn.MessageLevel);
+
+                Ui.Get<ToolStripComboBox>(F, "Tscb_ProtTerm").SelectedIndex = 1;
+                Assert.Equal(Protocol_TerminalLevel.Error, Device.MBmaster.TerminalLevel);
                 Assert.Equal(LineConnection_TerminalLevel.Error, Device.LConn.MessageLevel);
             }
         }

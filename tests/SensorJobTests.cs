@@ -121,7 +121,7 @@ namespace MRconfig1.Tests
         }
 
         [Fact]
-        public void MonitorRead_ShowsTypeValuesAndUnits()
+        public void MonitorRead_ShowsTypeSerialValuesAndUnits()
         {
             using (var Line = new SensorLine(Sensor))
             using (var F = OpenOn(Line))
@@ -131,7 +131,25 @@ namespace MRconfig1.Tests
                 var Primary = Ui.Get<DataValueViewControl>(Monitor, "Dvv_Primary");
                 var Secondary = Ui.Get<DataValueViewControl>(Monitor, "Dvv_Secondary");
                 Assert.Equal("MR-200", Ui.Get<TextBox>(Monitor, "Txb_DeviceType").Text);
+                Assert.Equal("SN-4711-ABCDEFGH", Ui.Get<TextBox>(Monitor, "Txb_SN").Text);
                 Assert.Equal(new object[] { 98.5, "kPa", 21.25, "°C" }, new object[] { Primary.Value, Primary.Unit, Secondary.Value, Secondary.Unit });
+                F.Close();
+            }
+        }
+
+        [Fact]
+        public void MonitorRead_ShowsTheTimeOfEachReading()
+        {
+            using (var Line = new SensorLine(Sensor))
+            using (var F = OpenOn(Line))
+            {
+                var Primary = Ui.Get<DataValueViewControl>(Ui.Get<Control>(F, "MRmonitor"), "Dvv_Primary");
+                DateTime Start = DateTime.Now;
+                MonitorRead(F);
+                DateTime First = Primary.DateTime;
+                Assert.InRange(First, Start, DateTime.Now);
+                MonitorRead(F);
+                Assert.True(Primary.DateTime > First);
                 F.Close();
             }
         }

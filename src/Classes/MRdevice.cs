@@ -122,19 +122,17 @@ namespace MRconfig1.Classes
                 string wStr = "";
                 int Index = 2;
                 int Len = MBmaster.Read_Data.GetByte(Index);
-                // The length is still taken from byte 2, but the characters are read from byte 9
-                // onward.
-                Index = 9;
+                // The characters start at byte 3, right after the byte count.
+                Index = 3;
                 if ((Len > 0) && (Len < MBmaster.Read_Data.Size))
                 {
                     while (Len-- > 0)
                     {
                         char wChr = MBmaster.Read_Data.GetChar(Index);
+                        // The text ends at the first NUL, which is not part of SnStr.
+                        if (wChr == (char)0) break;
                         wStr += wChr;
                         Index++;
-                        // The check runs after the append, so a terminating NUL becomes part of
-                        // SnStr.
-                        if (wChr == (char)0) break;
                     }
                     Data.DeviceSN.SnStr = wStr;
                     Data.DeviceSN.Readed = true;
@@ -168,6 +166,7 @@ namespace MRconfig1.Classes
             {
                 OnTerminal(ColorOK, String.Format("MR Measure(R) dump={0}\n", MBmaster.Read_Data));
                 Data.GroupRcvCount++;
+                Data.Measure.GroupReadDT = DateTime.Now;
 
                 int Index = 3;
                 // Decoded with little-endian byte order. Using a different byte order would
