@@ -6,7 +6,7 @@ using System.IO;
 
 namespace MiscLib.FileLogs
 {
-    public enum FileLog_Levels { Low, Medium, High }
+    public enum FileLog_Levels { Low }
 
     public delegate void Delegate_FLog_ColorMessage(Color CC, string MM);
 
