@@ -167,7 +167,7 @@ namespace MRconfig1.Tests
                 Automatic.PerformClick();
                 Ui.WaitFor(() => Device.Data.GroupRcvCount % 3 == 0);
                 int Count = Device.Data.GroupRcvCount;
-                Ui.WaitFor(() => false == Automatic.Checked);
+                Assert.False(Automatic.Checked);
                 var End = DateTime.Now.AddMilliseconds(2500);
                 while (DateTime.Now < End) { Application.DoEvents(); Thread.Sleep(20); }
                 Assert.Equal(Count, Device.Data.GroupRcvCount);
