@@ -94,14 +94,14 @@ namespace MRconfig1
 					Tssl_ConnStatus.Text = "Opened";
 					// Example: port COM3, 9600 baud, 8 data bits, Parity.None and StopBits.One
 					// give "COM3@9600,8N1" after the type. Parity is shown by its first letter and
-					// stop bits by the enum's numeric value.
+					// stop bits as 1, 1.5 or 2.
 					Tssl_ConnType.Text = string.Format("{0} {1}@{2},{3}{4}{5}",
 						ConnType,
 						CydarenSensor.CommPortName,
 						CydarenSensor.CommPortBaud,
 						CydarenSensor.CommPortDataBits,
 						CydarenSensor.CommPortParity.ToString().Substring(0, 1),
-						(byte)CydarenSensor.CommPortStopBits);
+						CydarenSensor.CommPortStopBits == System.IO.Ports.StopBits.OnePointFive ? "1.5" : ((byte)CydarenSensor.CommPortStopBits).ToString());
 					Tssl_ConnOpen.Visible = true;
 					Tssl_ConnClosed.Visible = false;
 					Buttons = true;
@@ -191,6 +191,7 @@ namespace MRconfig1
 		{
 			var F = new global::MRconfig.AboutForm();
 			F.ShowDialog();
+			F.Dispose();
 		}
 		#endregion
 
@@ -266,18 +267,15 @@ namespace MRconfig1
 		{
 			try
 			{
-				// Empty or non-numeric text, or a value outside the Int16 range, throws and is
-				// handled in the catch. The byte cast keeps the low 8 bits, so 300 becomes 44 and
-				// -1 becomes 255.
-				short S = Convert.ToInt16(Tst_Addr.Text);
+				// Empty or non-numeric text, or a value outside 0 to 255, throws and is handled in
+				// the catch.
+				byte S = Convert.ToByte(Tst_Addr.Text);
 
 				CydarenSensor.CommAddr = (Byte)S;
 				Properties.Settings.Default.CommAddr = (Byte)S;
 				// The address is saved on every accepted keystroke.
 				Properties.Settings.Default.Save();
 
-				// This test runs on the short before the cast, so 256 is stored as 0 without a
-				// warning.
 				if (S == 0 || S == 0xFF)
 				{
 					Tsb_AddrWarning.Visible = true;

@@ -205,6 +205,13 @@ namespace MRconfig1.Tests
             {
                 var Config = ConfigTab(F);
                 var Txb = Ui.Get<TextBox>(Config, "Txb_Addr");
+                // The read placeholder and a number above 255 are no address: nothing is written.
+                foreach (string Text in new[] { "???", "256" })
+                {
+                    Txb.Text = Text;
+                    Ui.Get<Button>(Config, "Btn_AddrWrite").PerformClick();
+                }
+                Assert.Equal("TXP=???", Ui.Get<ToolStripStatusLabel>(F, "Tssl_ProtTXP").Text);
                 Txb.Text = "33";
                 Ui.Get<Button>(Config, "Btn_AddrWrite").PerformClick();
                 Ui.Get<ToolStripTextBox>(F, "Tst_Addr").Text = "33";

@@ -86,8 +86,9 @@ namespace MRconfig1.Controls{
         }
 
         private void Btn_AddrWrite_Click(object sender,EventArgs e){
-            // Throws on empty, non-numeric or out-of-range text; a byte only takes 0 to 255.
-            byte A = Convert.ToByte(Txb_Addr.Text);
+            // Empty, non-numeric or out-of-range text is not written; a byte only takes 0 to 255.
+            byte A;
+            if(!Byte.TryParse(Txb_Addr.Text,out A)) return;
             CydarenSensor.AddrWrite(A);
         }
 
