@@ -271,8 +271,8 @@ namespace MRconfig1
 				// the catch.
 				byte S = Convert.ToByte(Tst_Addr.Text);
 
-				CydarenSensor.CommAddr = (Byte)S;
-				Properties.Settings.Default.CommAddr = (Byte)S;
+				CydarenSensor.CommAddr = S;
+				Properties.Settings.Default.CommAddr = S;
 				// The address is saved on every accepted keystroke.
 				Properties.Settings.Default.Save();
 
