@@ -6,21 +6,17 @@ namespace MiscLib.Conversion
 {
     public class EndianBitConverter
     {
-        public static readonly EndianBitConverter Little = new EndianBitConverter(true);
-        public static readonly EndianBitConverter Big = new EndianBitConverter(false);
+        public static readonly EndianBitConverter Little = new EndianBitConverter();
 
-        private readonly bool IsLittleEndian;
-
-        private EndianBitConverter(bool LittleEndian)
+        private EndianBitConverter()
         {
-            IsLittleEndian = LittleEndian;
         }
 
         public float ToSingle(byte[] Value, int Index)
         {
             byte[] B = new byte[4];
             Array.Copy(Value, Index, B, 0, 4);
-            if (IsLittleEndian != BitConverter.IsLittleEndian) Array.Reverse(B);
+            if (!BitConverter.IsLittleEndian) Array.Reverse(B);
             return BitConverter.ToSingle(B, 0);
         }
     }
